@@ -1,0 +1,4 @@
+namespace VelteVan {
+    
+    public delegate void __clsArtikelBearbeitenSQL_FortschrittEventHandler(ref int Wert);
+}

@@ -1,0 +1,4 @@
+namespace VelteVan {
+    
+    public delegate void __clsArtikelBearbeitenSQL_FortschrittMaxEventHandler(ref int Max);
+}
