@@ -93,6 +93,22 @@ namespace VelteVan {
         }
         
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                // Handlers still subscribed are unadvised and the connection point is released, as
+                // the last remove call would do.
+                if ((m_ConnectionPoint != null)) {
+                    foreach (__clsPreisPflege_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
         private IConnectionPointContainer m_ConnectionPointContainer;
@@ -230,6 +246,22 @@ namespace VelteVan {
         }
         
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                // Handlers still subscribed are unadvised and the connection point is released, as
+                // the last remove call would do.
+                if ((m_ConnectionPoint != null)) {
+                    foreach (__clsArtikelBearbeitenSQL_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
         private IConnectionPointContainer m_ConnectionPointContainer;
