@@ -120,7 +120,7 @@ namespace VelteVan {
     
     /// <summary>
     /// Fortschritt and FortschrittMax helpers share one list and one connection point. The point is
-    /// released only when the last helper of either kind goes.
+    /// released when the last helper of either kind goes, or at Dispose.
     /// </summary>
     internal sealed class __clsArtikelBearbeitenSQL_EventProvider : __clsArtikelBearbeitenSQL_Event, IDisposable {
         private void Init() {
