@@ -14,9 +14,8 @@ namespace VelteVan {
     internal sealed class __clsPreisPflege_EventProvider : __clsPreisPflege_Event, IDisposable {
         private void Init() {
             IConnectionPoint pConnectionPoint = null;
-            // These bytes identify the outgoing event interface whose connection point is looked
-            // up.
-            Guid GuidValue = new Guid(new byte[] { 228, 138, 151, 53, 195, 230, 85, 72, 187, 230, 248, 76, 112, 198, 127, 179 });
+            // The IID of the outgoing event interface names the connection point that is looked up.
+            Guid GuidValue = typeof(__clsPreisPflege).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref GuidValue, out pConnectionPoint);
             m_ConnectionPoint = pConnectionPoint;
             // A fresh list is created together with each new connection point, so cookies from an
@@ -125,7 +124,7 @@ namespace VelteVan {
     internal sealed class __clsArtikelBearbeitenSQL_EventProvider : __clsArtikelBearbeitenSQL_Event, IDisposable {
         private void Init() {
             IConnectionPoint pConnectionPoint = null;
-            Guid GuidValue = new Guid(new byte[] { 158, 171, 236, 177, 207, 198, 169, 65, 146, 166, 105, 228, 43, 6, 237, 226 });
+            Guid GuidValue = typeof(__clsArtikelBearbeitenSQL).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref GuidValue, out pConnectionPoint);
             m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
