@@ -13,11 +13,9 @@ namespace VelteVan {
     /// </summary>
     internal sealed class __clsPreisPflege_EventProvider : __clsPreisPflege_Event, IDisposable {
         private void Init() {
-            IConnectionPoint pConnectionPoint = null;
             // The IID of the outgoing event interface names the connection point that is looked up.
             Guid GuidValue = typeof(__clsPreisPflege).GUID;
-            m_ConnectionPointContainer.FindConnectionPoint(ref GuidValue, out pConnectionPoint);
-            m_ConnectionPoint = pConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref GuidValue, out m_ConnectionPoint);
             // A fresh list is created together with each new connection point, so cookies from an
             // earlier point are never mixed in.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -32,11 +30,9 @@ namespace VelteVan {
                     this.Init();
                 }
                 __clsPreisPflege_SinkHelper sinkHelper = new __clsPreisPflege_SinkHelper();
-                int cookie = 0;
                 // Advise runs before the helper is stored. If Advise throws, no helper without a
                 // cookie is left in the list.
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_ReadyDelegate = ReadyEvent;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -123,10 +119,8 @@ namespace VelteVan {
     /// </summary>
     internal sealed class __clsArtikelBearbeitenSQL_EventProvider : __clsArtikelBearbeitenSQL_Event, IDisposable {
         private void Init() {
-            IConnectionPoint pConnectionPoint = null;
             Guid GuidValue = typeof(__clsArtikelBearbeitenSQL).GUID;
-            m_ConnectionPointContainer.FindConnectionPoint(ref GuidValue, out pConnectionPoint);
-            m_ConnectionPoint = pConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref GuidValue, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -137,9 +131,7 @@ namespace VelteVan {
                     this.Init();
                 }
                 __clsArtikelBearbeitenSQL_SinkHelper sinkHelper = new __clsArtikelBearbeitenSQL_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_FortschrittDelegate = FortschrittEvent;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -194,9 +186,7 @@ namespace VelteVan {
                     this.Init();
                 }
                 __clsArtikelBearbeitenSQL_SinkHelper sinkHelper = new __clsArtikelBearbeitenSQL_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_FortschrittMaxDelegate = FortschrittMaxEvent;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
